@@ -585,6 +585,228 @@ namespace CommonEntity
         public string ResponseData { set; get; }
     }
     /// <summary>
+    /// Direct check-in message from the hotel system: booking key, hotel code, room, check-in time and guest details.
+    /// </summary>
+    [MessagePackObject]
+    public class CheckInData
+    {
+        [Key(0)]
+        public string key { get; set; }
+        [Key(1)]
+        public string code { get; set; }
+        [Key(2)]
+        public string roomNumber { get; set; }
+        [Key(3)]
+        public DateTime checkInDate { get; set; }
+        [Key(4)]
+        public string xmlString { get; set; }
+        [Key(5)]
+        public string phoneNumber { get; set; }
+        [Key(6)]
+        public string idNumber { get; set; }
+    }
+    /// <summary>
+    /// Direct check-out message: booking key, hotel code, room and check-out time.
+    /// </summary>
+    [MessagePackObject]
+    public class CheckOutData
+    {
+        [Key(0)]
+        public string key { get; set; }
+        [Key(1)]
+        public string code { get; set; }
+        [Key(2)]
+        public string roomNumber { get; set; }
+        [Key(3)]
+        public DateTime checkOutDate { get; set; }
+    }
+    /// <summary>
+    /// Direct rent message: booking key, hotel code, room and rent time.
+    /// </summary>
+    [MessagePackObject]
+    public class RentData
+    {
+        [Key(0)]
+        public string key { get; set; }
+        [Key(1)]
+        public string code { get; set; }
+        [Key(2)]
+        public string roomNumber { get; set; }
+        [Key(3)]
+        public DateTime rentDate { get; set; }
+    }
+    /// <summary>
+    /// Direct data of a check-in message; any of the three parts may be null.
+    /// </summary>
+    [MessagePackObject]
+    public class ZhiJie
+    {
+        [Key(0)]
+        public CheckInData CheckInData { get; set; }
+        [Key(1)]
+        public CheckOutData CheckOutData { get; set; }
+        [Key(2)]
+        public RentData RentData { get; set; }
+    }
+    /// <summary>
+    /// Indirect data of a check-in message, kept as the original text.
+    /// </summary>
+    [MessagePackObject]
+    public class JianJie
+    {
+        [Key(0)]
+        public string OriginallData { get; set; }
+    }
+    /// <summary>
+    /// Original check-in message with its step, source IP, request id and direct or indirect data.
+    /// </summary>
+    [MessagePackObject]
+    public class CheckInYuanShidata
+    {
+        [Key(0)]
+        public string CommandType { get; set; }
+        [Key(1)]
+        public double Step { get; set; }
+        [Key(2)]
+        public string IP { get; set; }
+        [Key(3)]
+        public string RequestId { get; set; }
+        [Key(4)]
+        public ZhiJie ZhiJieData { get; set; }
+        [Key(5)]
+        public JianJie JianJieData { get; set; }
+        [Key(6)]
+        public DateTime CurrentTime { get; set; }
+    }
+    /// <summary>
+    /// Forced unlock: the sender's end point and the raw bytes it sent.
+    /// </summary>
+    [MessagePackObject]
+    public class ForkSystem
+    {
+        [Key(0)]
+        public string EndPoint { get; set; }
+        [Key(1)]
+        public byte[] Data { get; set; }
+        [Key(2)]
+        public DateTime CurrentTime { get; set; }
+    }
+    /// <summary>
+    /// One device named in an IoT control command.
+    /// </summary>
+    [MessagePackObject]
+    public class IotDeviceData
+    {
+        [Key(0)]
+        public string DeviceName { get; set; }
+        [Key(1)]
+        public string DeviceAddress { get; set; }
+    }
+    /// <summary>
+    /// IoT platform monitoring: one control command, its hotel and room, and the devices it touched.
+    /// </summary>
+    [MessagePackObject]
+    public class IOTMonitorData
+    {
+        [Key(0)]
+        public double Step { get; set; }
+        [Key(1)]
+        public string RequestId { get; set; }
+        [Key(2)]
+        public string Platform { get; set; }
+        [Key(3)]
+        public string TriggerTime { get; set; }
+        [Key(4)]
+        public string HotelId { get; set; }
+        [Key(5)]
+        public int HotelCode { get; set; }
+        [Key(6)]
+        public string HotelName { get; set; }
+        [Key(7)]
+        public string RoomNumber { get; set; }
+        [Key(8)]
+        public string CommandDescription { get; set; }
+        [Key(9)]
+        public DateTime CreateTime { get; set; }
+        [Key(10)]
+        public string RemoteIP { get; set; }
+        [Key(11)]
+        public string ControlClass { get; set; }
+        [Key(12)]
+        public string SceneName { get; set; }
+        [Key(13)]
+        public List<IotDeviceData> WhichOneDevice { get; set; }
+    }
+    /// <summary>
+    /// Card-taking status of one controller.
+    /// </summary>
+    [MessagePackObject]
+    public class MTakeCardData
+    {
+        [Key(0)]
+        public string HostNUMBER { get; set; }
+        [Key(1)]
+        public string HotelCode { get; set; }
+        [Key(2)]
+        public byte Status { get; set; }
+        [Key(3)]
+        public DateTime LastUpdateTime { get; set; }
+    }
+    /// <summary>
+    /// Raw hex report of a new-version controller, with its command type, identity, status and reboot reason.
+    /// </summary>
+    [MessagePackObject]
+    public class NewVersionHexData
+    {
+        [Key(0)]
+        public byte CmdType { get; set; }
+        [Key(1)]
+        public string HotelCode { get; set; }
+        [Key(2)]
+        public string HostNumber { get; set; }
+        [Key(3)]
+        public string RoomNumber { get; set; }
+        [Key(4)]
+        public string RemoteEndPoint { get; set; }
+        [Key(5)]
+        public string HexData { get; set; }
+        [Key(6)]
+        public DateTime CurrentTime { get; set; }
+        [Key(7)]
+        public string MAC { get; set; }
+        [Key(8)]
+        public string CurrentStatus { get; set; }
+        [Key(9)]
+        public long? UnixTime { get; set; }
+        [Key(10)]
+        public byte[] LauncherVersion { get; set; }
+        [Key(11)]
+        public byte[] RebootReason { get; set; }
+    }
+    /// <summary>
+    /// Online or offline report of one controller.
+    /// </summary>
+    [MessagePackObject]
+    public class OnOffLineData
+    {
+        [Key(0)]
+        public string HotelCode { get; set; }
+        [Key(1)]
+        public string MAC { get; set; }
+        [Key(2)]
+        public string HostNumber { get; set; }
+        [Key(3)]
+        public string EndPoint { get; set; }
+        [Key(4)]
+        public string CurrentStatus { get; set; }
+        [Key(5)]
+        public DateTime CurrentTime { get; set; }
+        [Key(6)]
+        public string RoomNumber { get; set; }
+        [Key(7)]
+        public long? UnixTime { get; set; }
+    }
+    /// <summary>
     /// Storage copy of Interface3Log with the same property names plus _id, which the MongoDB
     /// driver maps to the document id.
     /// </summary>

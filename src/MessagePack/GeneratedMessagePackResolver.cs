@@ -18,7 +18,7 @@ namespace MessagePack
     /// Implements the resolver contract as a stateless singleton. All lookups go through static
     /// caches, so one instance serves every caller and every thread without any state of its own.
     /// </summary>
-    internal class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         /// <summary>
         /// The private constructor below makes this field the only way to obtain the resolver. For
