@@ -585,7 +585,8 @@ namespace CommonEntity
         public string ResponseData { set; get; }
     }
     /// <summary>
-    /// Direct check-in message from the hotel system: booking key, hotel code, room, check-in time and guest details.
+    /// Direct check-in message from the hotel system: booking key, hotel code, room, check-in time
+    /// and guest details.
     /// </summary>
     [MessagePackObject]
     public class CheckInData
@@ -703,7 +704,8 @@ namespace CommonEntity
         public string DeviceAddress { get; set; }
     }
     /// <summary>
-    /// IoT platform monitoring: one control command, its hotel and room, and the devices it touched.
+    /// IoT platform monitoring: one control command, its hotel and room, and the devices it
+    /// touched.
     /// </summary>
     [MessagePackObject]
     public class IOTMonitorData
@@ -753,7 +755,8 @@ namespace CommonEntity
         public DateTime LastUpdateTime { get; set; }
     }
     /// <summary>
-    /// Raw hex report of a new-version controller, with its command type, identity, status and reboot reason.
+    /// Raw hex report of a new-version controller, with its command type, identity, status and
+    /// reboot reason.
     /// </summary>
     [MessagePackObject]
     public class NewVersionHexData
